@@ -210,7 +210,7 @@ namespace WebViewerFlashviewer.Reports
 			// SectionReport1
 			// 
 			this.MasterReport = false;
-			odbcDataSource1.ConnectionString = "DRIVER=SQLITE3 ODBC DRIVER;DATABASE=F:\\Demo\\WebViewerFlashviewer\\WebViewerFlashviewer\\Data\\ArsDemo.db";
+			odbcDataSource1.ConnectionString = "DRIVER=SQLITE3 ODBC DRIVER;DATABASE=" + System.Web.Hosting.HostingEnvironment.MapPath("~/Data/ArsDemo.db");
 			odbcDataSource1.SQL = "Select * from  产品";
 			this.DataSource = odbcDataSource1;
 			this.PageSettings.PaperHeight = 11F;

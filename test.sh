@@ -44,7 +44,7 @@ check "WebForm1 switches to the page report" "$(post WebForm1.aspx "" 页面报�
 check "WebForm1 switches to the section report from its layout" "$(post WebForm1.aspx "" 区域报表)" \
 	'class="pageHeader".*>区域报表<.*class="detail".*本报表的区域由 .rpx 布局文件载入。.*class="pageFooter"'
 check "WebForm1 switches to SectionReport1, a row of 产品 a detail" "$(post WebForm1.aspx "" 代码区域报表)" \
-	"$products" "$rows" 'left:0.786in;top:0in;width:0.906in;height:0.346in;border-style:solid[^>]*>5<'
+	"$products" "$rows" 'left:0.786in;top:0in;width:0.906in;height:0.346in;border-width:1px;border-style:solid[^>]*>5<'
 check "WebForm1 keeps the RDL report on a postback without Button1" "$(post WebForm1.aspx "" 代码区域报表 "")" "$rdl"
 check "Second.aspx opens on the RDL report in the master page" "$(curl -s "$url/Second.aspx")" \
 	'<link [^>]*href="css/color.css"' '<form [^>]*id="ctl00_form2"' "$items" \

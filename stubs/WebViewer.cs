@@ -47,7 +47,7 @@ namespace GrapeCity.ActiveReports.Web
 			foreach (var box in boxes)
 			{
 				var value = row != null && !string.IsNullOrEmpty(box.DataField) ? row[box.DataField] : box.Text;
-				var border = string.Format("border-style:{0} {1} {2} {3}", box.Border.TopStyle, box.Border.RightStyle,
+				var border = string.Format("border-width:1px;border-style:{0} {1} {2} {3}", box.Border.TopStyle, box.Border.RightStyle,
 					box.Border.BottomStyle, box.Border.LeftStyle).ToLower();
 				writer.Write(string.Format(CultureInfo.InvariantCulture,
 					"<div style=\"position:absolute;left:{0}in;top:{1}in;width:{2}in;height:{3}in;{4};{5}\">{6}</div>",

@@ -16,8 +16,7 @@ namespace WebViewerRawHTML
 		{
 		
 
-			var FD = new GrapeCity.ActiveReports.PageReport(new System.IO.FileInfo(Server.MapPath("Reports\\RDL报表.rdlx")));
-			WebViewer1.Report = FD;
+			WebViewer1.Report = new GrapeCity.ActiveReports.PageReport(new System.IO.FileInfo(Server.MapPath("Reports\\RDL报表.rdlx")));
 		}
 
 		protected void Button1_Click( object sender, EventArgs e )
@@ -28,13 +27,11 @@ namespace WebViewerRawHTML
 			int num = DropDownList1.SelectedIndex;
 			if (num == 0)
 			{
-				var FF = new GrapeCity.ActiveReports.PageReport(new System.IO.FileInfo(Server.MapPath("Reports\\RDL报表.rdlx")));
-			    WebViewer1.Report = FF;
+				WebViewer1.Report = new GrapeCity.ActiveReports.PageReport(new System.IO.FileInfo(Server.MapPath("Reports\\RDL报表.rdlx")));
 			}
 			else if(num ==1)
 			{
-				var FF = new GrapeCity.ActiveReports.PageReport(new System.IO.FileInfo(Server.MapPath("Reports\\页面报表.rdlx")));
-				WebViewer1.Report = FF;
+				WebViewer1.Report = new GrapeCity.ActiveReports.PageReport(new System.IO.FileInfo(Server.MapPath("Reports\\页面报表.rdlx")));
 			}
 			else if(num == 2)
 			{
@@ -46,8 +43,7 @@ namespace WebViewerRawHTML
 			}
 			else if(num ==3)
 			{
-				WebViewerFlashviewer.Reports.SectionReport1 report = new WebViewerFlashviewer.Reports.SectionReport1();		
-				WebViewer1.Report = report;
+				WebViewer1.Report = new WebViewerFlashviewer.Reports.SectionReport1();
 			}
 			
 

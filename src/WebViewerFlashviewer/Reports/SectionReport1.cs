@@ -29,7 +29,6 @@ namespace WebViewerFlashviewer.Reports
 		#region ActiveReport Designer generated code
 		private void InitializeComponent()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SectionReport1));
 			GrapeCity.ActiveReports.Data.OdbcDataSource odbcDataSource1 = new GrapeCity.ActiveReports.Data.OdbcDataSource();
 			this.pageHeader = new PageHeader();
 			this.detail = new Detail();
